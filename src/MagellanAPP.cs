@@ -99,8 +99,8 @@ namespace MagellanAPP
         public System.Windows.Forms.ComboBox Cb_Env;
 
         public string IPcoap = "coap://203.0.113.10:5683/";
-        public string IPHttp = "http://203.0.113.10:26000/";
-        public string IPControll = "http://203.0.113.10:25000/";
+        public string IPHttp = ConfigurationManager.AppSettings["IPHttp"].ToString();
+        public string IPControll = ConfigurationManager.AppSettings["IPControll"].ToString();
         public string IPMqtt = "203.0.113.10";
         public string IPAddress = "1.2.3.4";
         private bool JsonFormat = false;
