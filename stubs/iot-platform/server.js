@@ -19,6 +19,7 @@ const OUTCOMES = {
   forbidden: ['4.03', 403, '40300'],
   notfound: ['4.04', 404, '40400'],
 };
+const NOT_FOUND = ['notfound', OUTCOMES.notfound[2]];
 const thingsByImsi = new Map();
 const thingsByToken = new Map();
 
@@ -125,12 +126,12 @@ function coapRoute(req) {
   const key = option('Uri-Query').join('&');
   const payload = req.payload.toString('utf8');
   const [job, sim, version, id, ip] = path;
-  if (path.length !== 5 || sim !== 'sim' || version !== 'v1') return answer('notfound', () => refuse('notfound'));
+  if (path.length !== 5 || sim !== 'sim' || version !== 'v1') return NOT_FOUND;
   if (req.method === 'POST' && job === 'register') return answer('created', () => register(id, ip));
   if (req.method === 'POST' && job === 'report') return answer('changed', () => report(find(id, ip), key, payload));
   if (req.method === 'GET' && job === 'config') return answer('content', () => config(find(id, ip), key));
   if (req.method === 'GET' && job === 'delta') return answer('content', () => delta(find(id, ip), key));
-  return answer('notfound', () => refuse('notfound'));
+  return NOT_FOUND;
 }
 
 function basic(req) {
@@ -157,11 +158,11 @@ function httpRoute(req, body) {
   if (route === 'POST /api/report/sim/v1') return answer('content', () => merge(find(user, password), (parseBody(body) || {}).Payload));
   if (route === 'GET /api/config/sim/v1') return answer('content', () => config(find(user, password), key));
   if (route === 'GET /api/delta/sim/v1') return answer('content', () => delta(find(user, password), key));
-  return answer('notfound', () => refuse('notfound'));
+  return NOT_FOUND;
 }
 
 function controlRoute(req, body) {
-  if (req.method + ' ' + req.url !== 'POST /api/v1/Thing/Control') return answer('notfound', () => refuse('notfound'));
+  if (req.method + ' ' + req.url !== 'POST /api/v1/Thing/Control') return NOT_FOUND;
   return answer('content', () => control(basic(req), parseBody(body)));
 }
 
