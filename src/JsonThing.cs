@@ -2,13 +2,13 @@ namespace MagellanAPP
 {
     public class JsonThing<T1, T2>
     {
-        public JsonThing(T1 thing, T2 token)
+        public JsonThing(T1 key, T2 value)
         {
-            Thing = thing;
-            Token = token;
+            Key = key;
+            Value = value;
         }
 
-        public T1 Thing { get; set; }
-        public T2 Token { get; set; }
+        public T1 Key { get; set; }
+        public T2 Value { get; set; }
     }
 }

@@ -230,14 +230,20 @@ namespace MagellanAPP
                 r.Send();
                 // This blocks the UI thread until the CoAP library returns.
                 var response = r.WaitForResponse();
+                // WaitForResponse gives null when no answer comes in time.
+                if (response == null)
+                {
+                    MessageBox.Show("No response from " + r.URI);
+                    return;
+                }
 
                 Lb_StatusCode_Detail.Text = response.ResponseText;
 
                 string _temp;
                 string _tempStatusText;
-                // Only Forbidden is shown as an error. Every other code is labelled Success, and
-                // the response text is taken as the thing token.
-                if (response.StatusCode == CoAP.StatusCode.Forbidden)
+                // Any code outside the 2.xx success class is shown as an error. On success the
+                // response text is taken as the thing token.
+                if (!response.CodeString.StartsWith("2."))
                 {
                     Lb_StatusCode.Text = response.CodeString + " Error";
                     Lb_StatusCode.ForeColor = System.Drawing.Color.Red;
@@ -395,7 +401,7 @@ namespace MagellanAPP
                 }
 
 
-                MessageBox.Show("บันทึกเรียบร้อย");
+                MessageBox.Show(response.CodeString.StartsWith("2.") ? "บันทึกเรียบร้อย" : response.CodeString + " Error");
             }
             catch (Exception ex)
             {
@@ -520,16 +526,22 @@ namespace MagellanAPP
                 }
                 else
                 {
-                    Console.WriteLine("Internal server Error");
+                    Http_Lb_StatusCode_Detail.Text = (int)response.StatusCode + " " + response.ReasonPhrase;
+                    Console.WriteLine(Http_Lb_StatusCode_Detail.Text);
                 }
             }
         }
 
-        private void Http_bt_Register_Click(object sender, EventArgs e)
+        private async void Http_bt_Register_Click(object sender, EventArgs e)
         {
-            // The returned task is not awaited, so exceptions raised in HttpRegis stay in that
-            // task and no message is shown.
-            HttpRegis();
+            try
+            {
+                await HttpRegis();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.ToString());
+            }
         }
 
         private void Http_Bt_Success_Click(object sender, EventArgs e)
@@ -538,26 +550,25 @@ namespace MagellanAPP
         }
 
         /// <summary>
-        /// The try block covers only the synchronous start of each call. Failures after the first
-        /// await stay in the discarded task.
+        /// Each call is awaited, so a failure inside it reaches the catch below.
         /// </summary>
-        private void Http_ProcssRun()
+        private async void Http_ProcssRun()
         {
             try
             {
                
                 if (Http_Cb_Function.Text == Function.Report)
                 {
-                    Task task = this.HttpAsync(Function.Report);
+                    await this.HttpAsync(Function.Report);
                 }
                
                 if (Http_Cb_Function.Text == Function.Config)
                 {
-                    Task task = this.HttpAsync(Function.Config);
+                    await this.HttpAsync(Function.Config);
                 }
                 if (Http_Cb_Function.Text == Function.Delta)
                 {
-                    Task task = this.HttpAsync(Function.Delta);
+                    await this.HttpAsync(Function.Delta);
                 }
 
               }
@@ -664,7 +675,8 @@ namespace MagellanAPP
                 }
                 else
                 {
-                    Console.WriteLine("Internal server Error");
+                    Http_Lb_StatusCode_Detail.Text = (int)response.StatusCode + " " + response.ReasonPhrase;
+                    Console.WriteLine(Http_Lb_StatusCode_Detail.Text);
                 }
             }
         }
@@ -701,9 +713,8 @@ namespace MagellanAPP
         }
 
         /// <summary>
-        /// Sends a control command to the fixed IPControll base. The token text fills both
-        /// JsonThing arguments and both halves of the Basic credentials. The Key and Value boxes
-        /// are not read here.
+        /// Sends the Key and Value boxes as a control command to the IPControll base. The token
+        /// text fills both halves of the Basic credentials.
         /// </summary>
         private async Task ControllTask()
         {
@@ -712,7 +723,7 @@ namespace MagellanAPP
                 client.BaseAddress = new Uri(IPControll);
                 client.DefaultRequestHeaders.Accept.Clear();
 
-                var Data = new JsonThing<string, string>(Controll_Ip_ThingToken.Text, Controll_Ip_ThingToken.Text);
+                var Data = new JsonThing<string, string>(Controll_Ip_Key.Text, Controll_Ip_Value.Text);
                 var jsonreq = JsonConvert.SerializeObject(Data);
                 var content = new StringContent(jsonreq, Encoding.UTF8, "application/json");
              
@@ -731,16 +742,22 @@ namespace MagellanAPP
                 }
                 else
                 {
-                    Console.WriteLine("Internal server Error");
+                    Controll_Lb_StatusCode_Detail.Text = (int)response.StatusCode + " " + response.ReasonPhrase;
+                    Console.WriteLine(Controll_Lb_StatusCode_Detail.Text);
                 }
             }
         }
 
-        private void Controll_Bt_Success_Click(object sender, EventArgs e)
+        private async void Controll_Bt_Success_Click(object sender, EventArgs e)
         {
-            // The task is not awaited, so any failure inside ControllTask is not reported to the
-            // user.
-            ControllTask();
+            try
+            {
+                await ControllTask();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.ToString());
+            }
         }
 
         

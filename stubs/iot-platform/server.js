@@ -1,10 +1,12 @@
 // Stand-in for the IoT platform server that every tab of MagellanAPP talks to, a host that can't be
 // had here. It listens on 127.0.0.1 only: CoAP on UDP 5683, the HTTP API on TCP 26000 and the control
-// API on TCP 25000, and keeps its things in memory. Every thing gets the profile in config.json.
+// API on TCP 25000, and keeps its things in memory. Every thing gets its own copy of the profile in
+// config.json, whose entries a control call sets.
 // Given a command after its own name, it runs that command once it listens and stops with it.
 'use strict';
 const coap = require('coap');
 const http = require('http');
+const net = require('net');
 const crypto = require('crypto');
 const { spawn } = require('child_process');
 const profile = require('./config.json');
@@ -29,9 +31,10 @@ function refuse(outcome) {
 
 function register(imsi, ip) {
   if (!/^\d{15}$/.test(imsi)) refuse('forbidden');
+  if (!net.isIP(ip)) refuse('bad');
   let thing = thingsByImsi.get(imsi);
   if (!thing) {
-    thing = { imsi, token: crypto.randomUUID(), reported: {} };
+    thing = { imsi, token: crypto.randomUUID(), reported: {}, config: { ...profile } };
     thingsByImsi.set(imsi, thing);
     thingsByToken.set(thing.token, thing);
   }
@@ -79,34 +82,37 @@ function keyNames(key) {
   return [key];
 }
 
-function narrow(entries, key) {
+function narrow(thing, entries, key) {
   if (!key) return entries;
   const result = {};
   for (const name of keyNames(key)) {
-    if (!Object.prototype.hasOwnProperty.call(profile, name)) refuse('notfound');
+    if (!Object.prototype.hasOwnProperty.call(thing.config, name)) refuse('notfound');
     if (Object.prototype.hasOwnProperty.call(entries, name)) result[name] = entries[name];
   }
   return result;
 }
 
 function config(thing, key) {
-  return narrow(profile, key);
+  return narrow(thing, thing.config, key);
 }
 
 // The config entries that the thing has not yet reported back with the same value.
 function delta(thing, key) {
   const pending = {};
-  for (const [name, value] of Object.entries(profile)) {
+  for (const [name, value] of Object.entries(thing.config)) {
     if (String(thing.reported[name]) !== String(value)) pending[name] = value;
   }
-  return narrow(pending, key);
+  return narrow(thing, pending, key);
 }
 
+// Sets the config entry that the body's Key names to its Value; a blank Key sets nothing.
 function control(credentials, body) {
   const [token, secret] = credentials;
   const thing = thingsByToken.get(token);
-  if (!thing || secret !== token || !body || body.Thing !== token || body.Token !== token) refuse('forbidden');
-  return { Reported: thing.reported, Config: profile, Delta: delta(thing) };
+  if (!thing || secret !== token) refuse('forbidden');
+  if (body === null || typeof body !== 'object') refuse('bad');
+  if (body.Key) thing.config[body.Key] = body.Value;
+  return { Reported: thing.reported, Config: thing.config, Delta: delta(thing) };
 }
 
 // Runs one rule and gives back its outcome and the text to answer with.

@@ -66,10 +66,38 @@ namespace MagellanAPP.Tests
                 Assert.Equal(Color.Red, form.Lb_StatusCode.ForeColor);
                 Assert.Equal("", form.Ip_ThingToken.Text);
 
+                form.Ip_IPAddress.Text = "192.168.1";
+                form.Ip_IMSI.Text = FormHarness.NewImsi();
+                form.bt_Register.PerformClick();
+                Assert.Equal("4.00 Error", form.Lb_StatusCode.Text);
+                Assert.Equal("", form.Ip_ThingToken.Text);
+
                 form.Cb_Function.Text = "Config";
                 form.Ip_ThingToken.Text = "unknown";
                 Assert.Equal(1, harness.ClosingMessageBoxes(() => form.Bt_Success.PerformClick()));
                 Assert.Equal("40300", form.Lb_StatusCode_Detail.Text);
+            }
+        }
+
+        [Fact]
+        public void RegisterWithNoAnswerSaysSoAndKeepsTheWindow()
+        {
+            string staging = global::MagellanAPP.MagellanAPP.IPStaging;
+            global::MagellanAPP.MagellanAPP.IPStaging = "127.0.0.2";
+            try
+            {
+                using (var harness = new FormHarness())
+                {
+                    var form = harness.Form;
+                    form.Cb_Env.Text = "Staging";
+                    Assert.Equal(1, harness.ClosingMessageBoxes(() => Register(form, FormHarness.NewImsi())));
+                    Assert.False(form.Lb_StatusCode.Visible);
+                    Assert.Equal("", form.Ip_ThingToken.Text);
+                }
+            }
+            finally
+            {
+                global::MagellanAPP.MagellanAPP.IPStaging = staging;
             }
         }
 

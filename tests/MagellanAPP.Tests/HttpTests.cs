@@ -1,5 +1,3 @@
-using System;
-using System.IO;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -67,28 +65,17 @@ namespace MagellanAPP.Tests
         }
 
         [Fact]
-        public void RefusedCallLeavesTheResponseAsItWas()
+        public void RefusedCallShowsTheRefusedStatus()
         {
             using (var harness = new FormHarness())
             {
                 var form = harness.Form;
                 Register(harness);
                 form.Http_Cb_Function.Text = "Config";
-                string before = Send(harness).ToString();
+                Send(harness);
                 form.Http_Ip_IPAddress.Text = "127.0.0.2";
-                var console = new StringWriter();
-                TextWriter output = Console.Out;
-                Console.SetOut(console);
-                try
-                {
-                    form.Http_Bt_Success.PerformClick();
-                    Assert.True(harness.Pump(() => console.ToString().Contains("Internal server Error")));
-                }
-                finally
-                {
-                    Console.SetOut(output);
-                }
-                Assert.Equal(before, form.Http_Lb_StatusCode_Detail.Text);
+                form.Http_Bt_Success.PerformClick();
+                Assert.True(harness.Pump(() => form.Http_Lb_StatusCode_Detail.Text == "403 Forbidden"));
             }
         }
 
@@ -105,9 +92,11 @@ namespace MagellanAPP.Tests
                 Send(harness);
 
                 form.MagellanForm.SelectedIndex = 3;
+                form.Controll_Ip_Key.Text = "interval";
+                form.Controll_Ip_Value.Text = "10";
                 form.Controll_Bt_Success.PerformClick();
                 Assert.True(harness.Pump(() => form.Controll_Lb_StatusCode_Detail.Text != ""));
-                var expected = JObject.Parse("{'Reported': {'temperature': '30'}, 'Config': {'temperature': 30, 'humidity': 70, 'interval': 60}, 'Delta': {'humidity': 70, 'interval': 60}}");
+                var expected = JObject.Parse("{'Reported': {'temperature': '30'}, 'Config': {'temperature': 30, 'humidity': 70, 'interval': '10'}, 'Delta': {'humidity': 70, 'interval': '10'}}");
                 Assert.Equal(expected, JObject.Parse(form.Controll_Lb_StatusCode_Detail.Text));
             }
         }
