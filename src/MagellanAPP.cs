@@ -239,20 +239,15 @@ namespace MagellanAPP
 
                 Lb_StatusCode_Detail.Text = response.ResponseText;
 
-                string _temp;
-                string _tempStatusText;
                 // Any code outside the 2.xx success class is shown as an error. On success the
                 // response text is taken as the thing token.
                 if (!response.CodeString.StartsWith("2."))
                 {
                     Lb_StatusCode.Text = response.CodeString + " Error";
                     Lb_StatusCode.ForeColor = System.Drawing.Color.Red;
-                    _temp = response.PayloadString;
                 }
                 else
                 {
-                    _temp = response.ResponseText;
-                    string test = response.CodeString;
                     Lb_StatusCode.Text = response.CodeString + " Success";
                     Lb_StatusCode.ForeColor = System.Drawing.Color.Green;
 
@@ -264,7 +259,6 @@ namespace MagellanAPP
                 }
 
 
-                string gg = response.ResponseText;
                 Console.WriteLine(response);
                 Lb_StatusCode.Visible = true;
             }
@@ -298,7 +292,7 @@ namespace MagellanAPP
             {
                 // If the function text matches none of the branches below, no request is sent and
                 // this locally built response is what gets displayed.
-                CoAP.Response response = new CoAP.Response(CoAP.StatusCode.Content); ;
+                CoAP.Response response = new CoAP.Response(CoAP.StatusCode.Content);
                 if (Cb_Function.Text == Function.Report)
                 {
                     var r = new CoAP.Request(CoAP.Method.POST);
@@ -443,8 +437,7 @@ namespace MagellanAPP
         /// </summary>
         private void Ip_Value_KeyDown(object sender, KeyEventArgs e)
         {
-            Keys key = e.KeyData;
-            switch (key)
+            switch (e.KeyData)
             {
                 case Keys.Return:
                     ProcssRun();
@@ -454,8 +447,7 @@ namespace MagellanAPP
 
         private void Ip_Key_KeyDown(object sender, KeyEventArgs e)
         {
-            Keys key = e.KeyData;
-            switch (key)
+            switch (e.KeyData)
             {
                 case Keys.Return:
                     ProcssRun();
