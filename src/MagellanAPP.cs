@@ -658,11 +658,7 @@ namespace MagellanAPP
                 {
                     string httpResponseResult = response.Content.ReadAsStringAsync().ContinueWith((task) => task.Result).Result;
                     JObject o = JObject.Parse(httpResponseResult);
-                    // Re-parsing the root serialises the same object again, so the label shows
-                    // indented JSON.
-                    var b = o.Root;
-                    JObject jsons = JObject.Parse(b.ToString());
-                    Http_Lb_StatusCode_Detail.Text = jsons.ToString();
+                    Http_Lb_StatusCode_Detail.Text = o.ToString();
 
                 }
                 else
@@ -728,9 +724,7 @@ namespace MagellanAPP
                 {
                     string httpResponseResult = response.Content.ReadAsStringAsync().ContinueWith((task) => task.Result).Result;
                     JObject o = JObject.Parse(httpResponseResult);
-                    var b = o.Root;
-                    JObject jsons = JObject.Parse(b.ToString());
-                    Controll_Lb_StatusCode_Detail.Text = jsons.ToString();
+                    Controll_Lb_StatusCode_Detail.Text = o.ToString();
                 }
                 else
                 {
