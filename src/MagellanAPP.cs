@@ -278,7 +278,7 @@ namespace MagellanAPP
 
         private void Bt_Success_Click(object sender, EventArgs e)
         {
-            ProcssRun();
+            ProcessRun();
         }
 
         /// <summary>
@@ -286,7 +286,7 @@ namespace MagellanAPP
         /// have edited that URL by hand after it was built. Any exception is shown in a message
         /// box.
         /// </summary>
-        private void ProcssRun()
+        private void ProcessRun()
         {
             try
             {
@@ -440,7 +440,7 @@ namespace MagellanAPP
             switch (e.KeyData)
             {
                 case Keys.Return:
-                    ProcssRun();
+                    ProcessRun();
                     break;
             }
         }
@@ -450,7 +450,7 @@ namespace MagellanAPP
             switch (e.KeyData)
             {
                 case Keys.Return:
-                    ProcssRun();
+                    ProcessRun();
                     break;
             }
         }
@@ -538,13 +538,13 @@ namespace MagellanAPP
 
         private void Http_Bt_Success_Click(object sender, EventArgs e)
         {
-            Http_ProcssRun();
+            Http_ProcessRun();
         }
 
         /// <summary>
         /// Each call is awaited, so a failure inside it reaches the catch below.
         /// </summary>
-        private async void Http_ProcssRun()
+        private async void Http_ProcessRun()
         {
             try
             {
