@@ -68,7 +68,7 @@ namespace MagellanAPP
         public System.Windows.Forms.GroupBox Gp_MainDetail;
         private System.Windows.Forms.Panel Pn_JsonFormat;
         private System.Windows.Forms.TextBox Ip_JsonValue;
-        private System.Windows.Forms.Panel Pn_Herder;
+        private System.Windows.Forms.Panel Pn_Header;
         public System.Windows.Forms.Label label1;
         public System.Windows.Forms.TextBox Ip_Value;
         public System.Windows.Forms.Label Lb_Value;
@@ -461,7 +461,7 @@ namespace MagellanAPP
         /// </summary>
         private void JsonFotmat_Click(object sender, EventArgs e)
         {
-            Pn_Herder.Visible = false;
+            Pn_Header.Visible = false;
             HeaderFormat.Visible = true;
             Pn_JsonFormat.Visible = true;
             JsonFotmat.Visible = false;
@@ -473,7 +473,7 @@ namespace MagellanAPP
         /// </summary>
         private void HeaderFormat_Click(object sender, EventArgs e)
         {
-            Pn_Herder.Visible = true;
+            Pn_Header.Visible = true;
             Pn_JsonFormat.Visible = false;
             JsonFotmat.Visible = true;
             HeaderFormat.Visible = false;
@@ -869,7 +869,7 @@ namespace MagellanAPP
             this.Bt_Success = new System.Windows.Forms.Button();
             this.JsonFotmat = new System.Windows.Forms.Button();
             this.HeaderFormat = new System.Windows.Forms.Button();
-            this.Pn_Herder = new System.Windows.Forms.Panel();
+            this.Pn_Header = new System.Windows.Forms.Panel();
             this.Ip_Key = new System.Windows.Forms.TextBox();
             this.Lb_Value = new System.Windows.Forms.Label();
             this.Ip_Value = new System.Windows.Forms.TextBox();
@@ -898,7 +898,7 @@ namespace MagellanAPP
             this.Tp_Type.SuspendLayout();
             this.Gp_MainDetail.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.LogoPRIDALIN)).BeginInit();
-            this.Pn_Herder.SuspendLayout();
+            this.Pn_Header.SuspendLayout();
             this.Pn_JsonFormat.SuspendLayout();
             this.groupBox5.SuspendLayout();
             this.MagellanForm.SuspendLayout();
@@ -1431,7 +1431,7 @@ namespace MagellanAPP
             // Gp_MainDetail
             // 
             this.Gp_MainDetail.Controls.Add(this.Pn_JsonFormat);
-            this.Gp_MainDetail.Controls.Add(this.Pn_Herder);
+            this.Gp_MainDetail.Controls.Add(this.Pn_Header);
             this.Gp_MainDetail.Controls.Add(this.HeaderFormat);
             this.Gp_MainDetail.Controls.Add(this.JsonFotmat);
             this.Gp_MainDetail.Controls.Add(this.Bt_Success);
@@ -1546,17 +1546,17 @@ namespace MagellanAPP
             this.HeaderFormat.UseVisualStyleBackColor = true;
             this.HeaderFormat.Click += new System.EventHandler(this.HeaderFormat_Click);
             // 
-            // Pn_Herder
+            // Pn_Header
             // 
-            this.Pn_Herder.Controls.Add(this.label1);
-            this.Pn_Herder.Controls.Add(this.Ip_Value);
-            this.Pn_Herder.Controls.Add(this.Lb_Value);
-            this.Pn_Herder.Controls.Add(this.Ip_Key);
-            this.Pn_Herder.Location = new System.Drawing.Point(0, 129);
-            this.Pn_Herder.Name = "Pn_Herder";
-            this.Pn_Herder.Size = new System.Drawing.Size(217, 76);
-            this.Pn_Herder.TabIndex = 24;
-            this.Pn_Herder.TabStop = true;
+            this.Pn_Header.Controls.Add(this.label1);
+            this.Pn_Header.Controls.Add(this.Ip_Value);
+            this.Pn_Header.Controls.Add(this.Lb_Value);
+            this.Pn_Header.Controls.Add(this.Ip_Key);
+            this.Pn_Header.Location = new System.Drawing.Point(0, 129);
+            this.Pn_Header.Name = "Pn_Header";
+            this.Pn_Header.Size = new System.Drawing.Size(217, 76);
+            this.Pn_Header.TabIndex = 24;
+            this.Pn_Header.TabStop = true;
             // 
             // Ip_Key
             // 
@@ -1707,8 +1707,8 @@ namespace MagellanAPP
             this.Gp_MainDetail.ResumeLayout(false);
             this.Gp_MainDetail.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.LogoPRIDALIN)).EndInit();
-            this.Pn_Herder.ResumeLayout(false);
-            this.Pn_Herder.PerformLayout();
+            this.Pn_Header.ResumeLayout(false);
+            this.Pn_Header.PerformLayout();
             this.Pn_JsonFormat.ResumeLayout(false);
             this.Pn_JsonFormat.PerformLayout();
             this.groupBox5.ResumeLayout(false);

@@ -53,7 +53,7 @@ namespace MagellanAPP.Tests
         {
             using (var harness = new FormHarness())
             {
-                var keyValue = harness.Find<Panel>("Pn_Herder");
+                var keyValue = harness.Find<Panel>("Pn_Header");
                 var json = harness.Find<Panel>("Pn_JsonFormat");
                 var toJson = harness.Find<Button>("JsonFotmat");
                 var toKeyValue = harness.Find<Button>("HeaderFormat");
