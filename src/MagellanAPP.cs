@@ -586,7 +586,7 @@ namespace MagellanAPP
                 switch (Type)
                 {
 
-                    case "Report":
+                    case Function.Report:
 
                         client.BaseAddress = new Uri(IPHttp);
                         client.DefaultRequestHeaders.Accept.Clear();
